@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using JetBrains.Annotations;
 using ZENSANIA.DataTransfer.DTO.Launcher;
 using ZENSANIA.LBG3DebugLauncher.Properties;
 

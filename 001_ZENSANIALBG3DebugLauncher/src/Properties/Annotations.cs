@@ -1,3 +1,5 @@
+using JetBrains.Annotations;
+
 namespace ZENSANIA.LBG3DebugLauncher.Properties
 {
     /// <summary>

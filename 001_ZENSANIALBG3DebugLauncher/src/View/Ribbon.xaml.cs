@@ -6,7 +6,6 @@ using ZENSANIA.LBG3DebugLauncher.Model;
 using ZENSANIA.SerializeHelper;
 using ZENSANIA.SquirrelReleaseHelperStandard.Model;
 using Fluent;
-using Catel.IoC;
 using ZENSANIA.LBG3DebugLauncher.ViewModel;
 using GalaSoft.MvvmLight.Ioc;
 

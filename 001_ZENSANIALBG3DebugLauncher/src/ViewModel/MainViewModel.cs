@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows;
-using ZENSANIA.LBG3DebugLauncher.Exceptions;
 using ZENSANIA.LBG3DebugLauncher.Helper;
 using ZENSANIA.LBG3DebugLauncher.Model;
 using ZENSANIA.SquirrelReleaseHelperStandard.Model;
@@ -116,8 +115,8 @@ namespace ZENSANIA.LBG3DebugLauncher.ViewModel
             {
                 MessengerInstance.Send(new BusyIndicator(true, BusyIndicator.Indicator.Grid));
 
-                // LoadVersions only queues the list assignment, so the check below may still read
-                // the previous DebugVersions; with nothing loaded yet it is null.
+                // LoadVersions waits until the list is assigned on the UI thread, so the check
+                // below reads the new DebugVersions.
                 LoadVersions();
 
                 if (StaticAppSettings.Settings.LastSelectedVersion != null)

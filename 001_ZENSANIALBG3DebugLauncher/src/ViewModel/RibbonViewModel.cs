@@ -145,7 +145,7 @@ public class RibbonViewModel : ViewModelBase
         // The dialog edits a deep clone of the settings. If the dialog is cancelled, the clone is
         // dropped and the live settings stay unchanged.
         _locator.Settings.Settings = StaticAppSettings.Settings.DeepClone();
-        var message = new OpenDialog(typeof(Settings), _locator.Settings);
+        var message = new OpenDialog(typeof(View.Settings), _locator.Settings);
         MessengerInstance.Send(message);
         if (message.DialogResult == true)
         {
