@@ -73,9 +73,9 @@ namespace ZENSANIA.FileManagementHelper
             {
                 var files = elements
                     .SelectMany(element => Directory.GetFiles(element.Path, "*", SearchOption.AllDirectories)
-                        .Select(file => (Source: file, Target: Path.Combine(destination, Path.GetRelativePath(element.Path, file)))))
+                        .Select(file => (Source: file, Target: Path.Combine(destination, Path.GetRelativePath(element.Path, file)), Length: new FileInfo(file).Length)))
                     .ToList();
-                var totalBytes = files.Sum(file => new FileInfo(file.Source).Length);
+                var totalBytes = files.Sum(file => file.Length);
                 long copiedBytes = 0;
                 var lastPercent = -1;
 
@@ -83,7 +83,7 @@ namespace ZENSANIA.FileManagementHelper
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(file.Target));
                     File.Copy(file.Source, file.Target, settings.Overwrite);
-                    copiedBytes += new FileInfo(file.Source).Length;
+                    copiedBytes += file.Length;
 
                     var percent = totalBytes == 0 ? 100 : (int)(copiedBytes * 100 / totalBytes);
                     if (percent != lastPercent)
