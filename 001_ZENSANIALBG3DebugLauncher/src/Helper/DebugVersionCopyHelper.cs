@@ -27,8 +27,9 @@ namespace ZENSANIA.LBG3DebugLauncher.Helper
                 try
                 {
                     // With OnlyOneLocalVersion the folder is always "Current"; otherwise a
-                    // 14-digit yyyyMMddHHmmss stamp of the build, which sorts by time.
-                    var destinationDirName = version.DebugConfiguration.OnlyOneLocalVersion ? "Current" : version.BuildInfo.Created?.ToString("yyyyMMddHHmmss");
+                    // 14-digit yyyyMMddHHmmss stamp of the build, or of the copy when the build
+                    // has no creation time, which sorts by time.
+                    var destinationDirName = version.DebugConfiguration.OnlyOneLocalVersion ? "Current" : (version.BuildInfo.Created ?? DateTime.Now).ToString("yyyyMMddHHmmss");
 
 
                     var localPath = Path.Combine(settings.LocalDataPath, version.DebugConfiguration.Name, destinationDirName + @"\");
@@ -106,7 +107,7 @@ namespace ZENSANIA.LBG3DebugLauncher.Helper
                             // A blank relative directory targets the install folder itself.
                             var destinationPath = string.IsNullOrWhiteSpace(operation.RelativeDestinationDirectory) ? localPath : Path.Combine(localPath, operation.RelativeDestinationDirectory);
 
-                            Copier.CopyMoveFiles(new List<ICopyElement>
+                            status = Copier.CopyMoveFiles(new List<ICopyElement>
                             {
                                 new DirectoryToCopy(operation.SourceDirectory),
                             },
@@ -126,6 +127,13 @@ namespace ZENSANIA.LBG3DebugLauncher.Helper
                                     });
                                 }
                             });
+
+                            // A failed operation ends the install like a failed main copy.
+                            if (!status.ValidateOperationResult())
+                            {
+                                Messenger.Default.Send(new BusyIndicator(false));
+                                return;
+                            }
                         }
                     }
 
@@ -147,7 +155,7 @@ namespace ZENSANIA.LBG3DebugLauncher.Helper
                 }
 
 
-                // Reached after success or an exception, but not after the failed-status return
+                // Reached after success or an exception, but not after the failed-status returns
                 // above.
                 Messenger.Default.Send(new BusyIndicator(false));
             });
