@@ -57,7 +57,7 @@ public class RibbonViewModel : ViewModelBase
     //Backing variable
     private RelayCommand _copyVersion;
     //Backing variable
-    private RelayCommand _rowDoubleCkicl;
+    private RelayCommand _rowDoubleClick;
     //Backing variable
     private RelayCommand _deleteLocalVersion;
     //Backing variable
@@ -90,8 +90,8 @@ public class RibbonViewModel : ViewModelBase
         // finishes.
         DebugVersionCopyHelper.CopyDebugVersionToLocalAsync(_locator.Main.SelectedDebugVersion,StaticAppSettings.Settings,()=> _locator.Main.LoadVersions());
     }
-    public RelayCommand RowDoubleCkicl => _rowDoubleCkicl ?? (_rowDoubleCkicl = new RelayCommand(RowDoubleCkicl_Execute, () => true));
-    private void RowDoubleCkicl_Execute()
+    public RelayCommand RowDoubleClick => _rowDoubleClick ?? (_rowDoubleClick = new RelayCommand(RowDoubleClick_Execute, () => true));
+    private void RowDoubleClick_Execute()
     {
         // A row double click passes false, so a configuration flagged IsLeegoo opens the database
         // selector instead of the executable.
