@@ -104,7 +104,7 @@ namespace ZENSANIA.LBG3DebugLauncher.View
             // Send returns.
             Messenger.Default.Register<OpenDialog>(this, message =>
             {
-                Type? type = message.View;
+                Type type = message.View;
 
                 if (type != null)
                 {
