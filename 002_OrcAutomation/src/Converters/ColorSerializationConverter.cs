@@ -45,7 +45,7 @@ namespace Orc.Automation.Converters
             }
             catch (Exception e)
             {
-                Log.Error(e, "Cannot modify '{0}' to a color", colorString);
+                Log.Error(e, "Cannot convert '{0}' to a color", colorString);
             }
 
             // Null, empty or unparsable text gives the default Color, with all channels zero.
